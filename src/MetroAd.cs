@@ -1,11 +1,12 @@
 using UnityEngine;
 using System;
+using System.Collections.Generic;
 
 
 namespace Prime31.MetroAds
 {
 	/// <summary>
-	/// Every member here is an empty stub, so no event is ever raised and no ad control is created.
+	/// Places ad controls, keeps them by ad unit id and hands on their events with that id.
 	/// </summary>
 	public static class MetroAd
 	{
@@ -20,29 +21,50 @@ namespace Prime31.MetroAds
 		public static event Action<string> adLoadedEvent;
 
 		#endregion
+
+		private static Dictionary<string,AdControl> adControls = new Dictionary<string,AdControl>();
 		
 
 		/// <summary>
-		/// The config is not read or checked here, so a null value passes through without effect.
+		/// Places an ad from the config, replacing one with the same ad unit id.
 		/// </summary>
 		public static void createAdControl( MetroAdConfig adConfig )
-		{}
+		{
+			var id = adConfig.adUnitId;
+			var adControl = new AdControl { ApplicationId = adConfig.applicationId, AdUnitId = id, HorizontalAlignment = adConfig.horizontalAlignment, VerticalAlignment = adConfig.verticalAlignment,
+				Width = adConfig.width, Height = adConfig.height, Margin = adConfig.margins, IsAutoRefreshEnabled = adConfig.isAutoRefreshEnabled };
+			adControl.AdRefreshed += () => adRefreshedEvent?.Invoke( id );
+			adControl.ErrorOccurred += ( error, errorCode ) => adErrorOccurredEvent?.Invoke( id, error, errorCode );
+			adControl.IsEngagedChanged += isEngaged => adIsEngagedChangedEvent?.Invoke( id, isEngaged );
+			adControls[id] = adControl;
+			adLoadedEvent?.Invoke( id );
+		}
 
 
 		public static void refresh()
-		{}
+		{
+			foreach( var adControl in adControls.Values )
+				adControl.Refresh();
+		}
 
 
 		public static void refresh( string adUnitId )
-		{}
+		{
+			if( adControls.TryGetValue( adUnitId, out var adControl ) )
+				adControl.Refresh();
+		}
 		
 		
 		public static void removeAd()
-		{}
+		{
+			adControls.Clear();
+		}
 
 
 		public static void removeAd( string adUnitId )
-		{}
+		{
+			adControls.Remove( adUnitId );
+		}
 
 	}
 
